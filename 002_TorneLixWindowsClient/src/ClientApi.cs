@@ -224,7 +224,9 @@ namespace TorneLix.WindowsClient
                 // The QR approval link must be exactly Origin plus /login/tv/approve/ plus a 32 to
                 // 64 character id and a trailing slash, and the code must be exactly six digits.
                 if (!Regex.IsMatch(challenge.Url, "^" + Regex.Escape(Origin) + "/login/tv/approve/[A-Za-z0-9_-]{32,64}/$") || !Regex.IsMatch(challenge.Code, "^[0-9]{6}$")) throw JsonData.Invalid();
-                challenge.Matrix = JsonData.Text(root, "qr_matrix", 40000);
+                // Rows are joined by line breaks, which JsonData.Text refuses; Render checks every
+                // character and the size.
+                challenge.Matrix = JsonData.Get(root, "qr_matrix") as string;
                 // The matrix is rendered once and disposed only to prove it parses before it is
                 // handed to the caller.
                 using (QrMatrix.Render(challenge.Matrix)) { }

@@ -5,7 +5,7 @@ namespace TorneLix.WindowsClient {
     /// Generated lookup tables for interface text, keyed by the exact Russian string the interface
     /// passes in. Entries hold only data; the class keeps no state between calls.
     /// </summary>
-    internal static class GeneratedTranslations {
+    internal static partial class GeneratedTranslations {
         /// <summary>
         /// Builds the Hindi table. Every call makes a new dictionary and fills it in full, so each
         /// caller owns the instance it gets back. Changing one instance does not affect any other.

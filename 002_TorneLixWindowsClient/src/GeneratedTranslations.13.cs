@@ -5,7 +5,7 @@ namespace TorneLix.WindowsClient {
     /// Holds the Turkish table for the client's interface. Russian source text is the key, so
     /// lookups only succeed on an exact match with the Russian string shown.
     /// </summary>
-    internal static class GeneratedTranslations {
+    internal static partial class GeneratedTranslations {
         /// <summary>
         /// Builds the whole table. Every call allocates and fills a new dictionary of several
         /// hundred entries, so a caller that looks text up often gains from keeping the result.

@@ -4,7 +4,7 @@ namespace TorneLix.WindowsClient {
     /// written, punctuation and spacing included, and each value is the Vietnamese text for the
     /// same spot. Nothing here depends on instance state.
     /// </summary>
-    internal static class GeneratedTranslations {
+    internal static partial class GeneratedTranslations {
         /// <summary>
         /// Builds and fills a new map on every call, so each caller gets its own instance and
         /// changes made to one never show up in another. The dictionary uses the default string

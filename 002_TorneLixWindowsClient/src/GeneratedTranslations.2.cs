@@ -8,7 +8,7 @@ namespace TorneLix.WindowsClient
     /// interface would show. Each value is the English text shown in its place when the language is
     /// English.
     /// </summary>
-    internal static class GeneratedTranslations
+    internal static partial class GeneratedTranslations
     {
         /// <summary>
         /// Builds a new dictionary on every call, so every caller gets its own table. Changing one

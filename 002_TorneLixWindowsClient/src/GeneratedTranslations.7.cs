@@ -7,7 +7,7 @@ namespace TorneLix.WindowsClient
     /// strings the interface passes in, so a key only matches if every character is the same,
     /// including spaces, punctuation, the single "…" character and line breaks.
     /// </summary>
-    internal static class GeneratedTranslations
+    internal static partial class GeneratedTranslations
     {
         /// <summary>
         /// Builds and returns a new dictionary on every call, so each caller gets its own instance

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 namespace TorneLix.WindowsClient {
-    internal static class GeneratedTranslations {
+    internal static partial class GeneratedTranslations {
         /// <summary>
         /// Builds a new table on every call, mapping each exact Russian interface string to its
         /// Simplified Chinese text. Keys use the default ordinal, case-sensitive comparer, so a key

@@ -26,7 +26,7 @@ namespace TorneLix.WindowsClient {
         /// Moves new requests to a fresh connection group and closes the old one so pooled sockets
         /// from the previous network are not reused.
         /// </summary>
-        public void NetworkChanged() { string old; lock(gate){ old=connectionGroup; connectionGroup=Guid.NewGuid().ToString("N"); } ServicePointManager.FindServicePoint(new System.Uri("https://vpn-portal.example"), null).CloseConnectionGroup(old); }
+        public void NetworkChanged() { string old; lock(gate){ old=connectionGroup; connectionGroup=Guid.NewGuid().ToString("N"); } ServicePointManager.FindServicePoint(new System.Uri("https://portal.example"), null).CloseConnectionGroup(old); }
         public void AbortAll() { lock(gate){ foreach(HttpWebRequest request in pending) request.Abort(); } }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace TorneLix.WindowsClient {
             request.Accept = "application/json, application/yaml, text/html";
             request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             if (input.Csrf != null) request.Headers["X-CSRFToken"] = input.Csrf;
-            if (input.Method == "POST") request.Referer = "https://vpn-portal.example/";
+            if (input.Method == "POST") request.Referer = "https://portal.example/";
             lock(gate){ request.ConnectionGroupName=connectionGroup; pending.Add(request); }
             System.Threading.Timer deadline = new System.Threading.Timer(delegate{ request.Abort(); }, null, 45000, System.Threading.Timeout.Infinite);
             try {
@@ -100,9 +100,9 @@ namespace TorneLix.WindowsClient {
         /// </summary>
         internal static void ValidateOrigin(string url) {
             Uri uri;
-            if (url == null || !url.StartsWith("https://vpn-portal.example/", System.StringComparison.Ordinal) ||
+            if (url == null || !url.StartsWith("https://portal.example/", System.StringComparison.Ordinal) ||
                 !Uri.TryCreate(url, UriKind.Absolute, out uri) || uri.Scheme != "https" ||
-                uri.Host != "vpn-portal.example" || uri.Port != 443 || uri.UserInfo.Length != 0 ||
+                uri.Host != "portal.example" || uri.Port != 443 || uri.UserInfo.Length != 0 ||
                 uri.Fragment.Length != 0 || url.IndexOf('\\') >= 0)
                 throw JsonData.Invalid();
         }

@@ -78,7 +78,7 @@ namespace TorneLix.WindowsClient {
         internal static string PortalUrl(Uri uri) {
             // Only links into the portal host get a lang parameter. Any existing lang value is
             // overwritten, and other query parameters are kept.
-            if (!string.Equals(uri.Host, "work-jalmelio-ru.ru", StringComparison.Ordinal)) return uri.AbsoluteUri;
+            if (!string.Equals(uri.Host, "portal.example", StringComparison.Ordinal)) return uri.AbsoluteUri;
             UriBuilder builder = new UriBuilder(uri);
             var query = HttpUtility.ParseQueryString(builder.Query);
             query["lang"] = Language;

@@ -15,6 +15,6 @@ internal sealed class UpdateProgress:Control {
   // Percent is clamped to 0..100 before scaling, so stray values never overdraw; at width 400 and
   // Percent 25 the fill is 100 pixels.
   int w=(int)(Width*Math.Max(0,Math.Min(100,Percent))/100.0);
-  if(w>0)using(var b=new LinearGradientBrush(ClientRectangle,Theme.Mint,Color.FromArgb(159,230,198),0)) e.Graphics.FillRectangle(b,0,0,w,Height);
+  if(w>0)using(var b=new LinearGradientBrush(ClientRectangle,Theme.Mint,Color.FromArgb(159,230,198),0f)) e.Graphics.FillRectangle(b,0,0,w,Height);
  }
 }
