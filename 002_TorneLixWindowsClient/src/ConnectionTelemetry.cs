@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Threading;
-using System.Web.Script.Serialization;
 
 namespace TorneLix.WindowsClient {
 /// <summary>
@@ -14,15 +11,9 @@ namespace TorneLix.WindowsClient {
 internal static class ConnectionTelemetry {
     static readonly object Gate = new object();
     static int flushing;
-    static JavaScriptSerializer Json { get { return new JavaScriptSerializer { MaxJsonLength = 500000 }; } }
-    static string PathFor(ProtectedStore store) { return Path.Combine(store.Root, "connection-telemetry.json"); }
-    static List<ConnectionTrace.Record> Read(ProtectedStore store) {
-        string path = PathFor(store);
-        if (!File.Exists(path) || new FileInfo(path).Length > 500000) return new List<ConnectionTrace.Record>();
-        try { return Json.Deserialize<List<ConnectionTrace.Record>>(File.ReadAllText(path)) ?? new List<ConnectionTrace.Record>(); }
-        catch (ArgumentException) { return new List<ConnectionTrace.Record>(); }
-    }
-    static void Save(ProtectedStore store, List<ConnectionTrace.Record> rows) { ProtectedStore.Write(PathFor(store), Encoding.UTF8.GetBytes(Json.Serialize(rows))); }
+    const string File = "connection-telemetry.json";
+    static List<ConnectionTrace.Record> Read(ProtectedStore store) { return ConnectionTrace.Read(store, File); }
+    static void Save(ProtectedStore store, List<ConnectionTrace.Record> rows) { ConnectionTrace.Save(store, rows, File); }
 
     internal static void Event(ProtectedStore store, string owner, string stage, bool success, string code, long elapsedMs, string location) {
         if (store == null || string.IsNullOrEmpty(owner)) return;

@@ -22,16 +22,16 @@ internal static class ConnectionTrace {
     static string controlOwner;
     internal static bool Detailed { get { return Stopwatch.GetTimestamp() < Interlocked.Read(ref detailedUntil); } }
     static JavaScriptSerializer Json { get { return new JavaScriptSerializer { MaxJsonLength = 500000 }; } }
-    static string PathFor(ProtectedStore store) { return Path.Combine(store.Root, "connection-trace.json"); }
-    static List<Record> Read(ProtectedStore store) {
-        string path = PathFor(store);
+    static string PathFor(ProtectedStore store, string file) { return Path.Combine(store.Root, file); }
+    internal static List<Record> Read(ProtectedStore store, string file = "connection-trace.json") {
+        string path = PathFor(store, file);
         // An oversized or absent file reads as an empty queue instead of failing the caller.
         if (!File.Exists(path) || new FileInfo(path).Length > 500000) return new List<Record>();
         try { return Json.Deserialize<List<Record>>(File.ReadAllText(path)) ?? new List<Record>(); }
         catch (ArgumentException) { return new List<Record>(); }
     }
-    static void Save(ProtectedStore store, List<Record> rows) {
-        string path = PathFor(store), tmp = path + ".new";
+    internal static void Save(ProtectedStore store, List<Record> rows, string file = "connection-trace.json") {
+        string path = PathFor(store, file), tmp = path + ".new";
         File.WriteAllText(tmp, Json.Serialize(rows), Encoding.UTF8);
         // The payload is written to a side file and then swapped in, so an interrupted write
         // leaves the previous queue intact.

@@ -802,7 +802,9 @@ namespace TorneLix.WindowsClient {
         /// <summary>
         /// Runs on a worker thread. It sets support and inventory, and the UI applies them in done.
         /// </summary>
-        void LoadAccount() { FetchSupport(); inventory = api.Devices(); }
+        void LoadAccount() { FetchSupport(); inventory = api.Devices();
+            // The rules editor works on this computer's access; no new slot is allocated for it.
+            if (!dirty) editingAccess = access ?? api.DeviceAccess(store.DeviceId, false, null).Access; }
 
         /// <summary>
         /// While rules are being edited, only the indicators refresh, so the unsaved draft on the
@@ -1428,8 +1430,52 @@ namespace TorneLix.WindowsClient {
             LanguageSection();
             ActionButton(I18n.Text("Приложение и обновления", "App and updates"), false,
                 delegate { ApplicationSettings(); }, 48);
+            RulesSection();
             PinSettingsSection();
             TextLine(BuildFlavor.Description, 11, false, 100);
+        }
+        /// <summary>
+        /// The draft starts from the access's saved policy on every render; only user edits, not
+        /// the build itself (rendering), mark it dirty.
+        /// </summary>
+        void RulesSection() {
+            TextLine(I18n.Text("Что идёт через VPN", "Traffic through VPN"), 11, true, 26);
+            if (editingAccess == null) {
+                TextLine(I18n.Text("Сначала подключите VPN. Приложение подготовит профиль этого компьютера, после чего здесь появятся его настройки.",
+                    "Connect VPN first to prepare this computer’s profile and show its settings here."), 10, false, 64).ForeColor = Theme.Muted;
+                return;
+            }
+            TextLine(PolicyCaption(), 9, false, 20).ForeColor = Theme.Muted;
+            mode = new ModePicker(new[] { I18n.Text("Умный фильтр", "Smart filter"), I18n.Text("Свои правила", "Custom rules") }) {
+                Width = PageWidth, Margin = new Padding(0, 0, 0, 8) };
+            mode.SelectedIndex = editingAccess.Policy.RoutingMode == "smart_ru_direct" ? 0 : 1;
+            mode.SelectedIndexChanged += delegate { if (!rendering) MarkDirty(); };
+            flow.Controls.Add(mode);
+            checks.Clear();
+            foreach (string key in ClientApi.RuleKeys) {
+                string caption = key == "youtube" ? "YouTube" : key == "telegram" ? "Telegram" : key == "whatsapp" ? "WhatsApp" : key == "steam" ? "Steam"
+                    : key == "games" ? I18n.Text("Игровые сервисы", "Gaming services") : key == "ru" ? I18n.Text("Российские сайты", "Russian websites")
+                    : I18n.Text("Остальной интернет", "Other traffic");
+                bool enabled;
+                CheckBox check = new CheckBox { Text = caption, Height = 28, Width = PageWidth, ForeColor = Theme.Text, BackColor = Theme.Bg,
+                    Checked = editingAccess.Policy.Rules.TryGetValue(key, out enabled) && enabled, Margin = new Padding(0, 0, 0, 2) };
+                check.CheckedChanged += delegate { if (!rendering) MarkDirty(); };
+                checks.Add(key, check); flow.Controls.Add(check);
+            }
+            TextLine(I18n.Text("Отдельные сайты", "Individual sites"), 10, true, 24);
+            domainEmptyLabel = TextLine(I18n.Text("Добавьте сайт, если для него нужен отдельный маршрут.", "Add a site to give it a separate route."), 10, false, 40);
+            domainEmptyLabel.ForeColor = Theme.Muted;
+            domainList = new ListBox { Width = PageWidth, BackColor = Theme.Card, ForeColor = Theme.Text, Font = Theme.Normal,
+                BorderStyle = BorderStyle.None, IntegralHeight = false, Margin = new Padding(0, 0, 0, 9) };
+            flow.Controls.Add(domainList);
+            draftDomains = new List<DomainRule>(editingAccess.Policy.DomainRules);
+            ActionButton(I18n.Text("Добавить / найти сайт", "Add / find a site"), false, delegate { AddDomain(); }, 40);
+            removeDomainButton = ActionButton(I18n.Text("Убрать выбранный сайт", "Remove selected site"), false, delegate {
+                if (busy || domainList.SelectedIndex < 0) return;
+                draftDomains.RemoveAt(domainList.SelectedIndex); UpdateDomainList(); MarkDirty(); }, 40);
+            UpdateDomainList();
+            saveButton = ActionButton(I18n.Text("Сохранить настройки", "Save settings"), true, delegate { SavePolicy(); }, 44);
+            saveButton.Enabled = dirty;
         }
         /// <summary>
         /// Enables Save. Tab switches, language changes and PIN recovery then ask before dropping

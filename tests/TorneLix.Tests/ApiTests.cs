@@ -57,7 +57,7 @@ namespace TorneLix.Tests {
                 Thread.Sleep(300);
                 status = 200;
                 ConnectionTelemetry.Flush(store, api, "bob");
-                WaitFor(() => !File.ReadAllText(Path.Combine(store.Root, "connection-telemetry.json")).Contains("bob"));
+                WaitFor(() => ConnectionTrace.Read(store, "connection-telemetry.json").Count == 0);
             }
             var body = (Dictionary<string, object>)JsonData.Parse(sent[1], 65536);
             Assert.Equal("config_fetch", body["stage"]);
