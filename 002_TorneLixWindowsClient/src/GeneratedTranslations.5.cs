@@ -924,7 +924,7 @@ namespace TorneLix.WindowsClient {
             map["Не удалось подготовить обновление маршрутов."] = "Échec de la préparation de la mise à jour de l'itinéraire.";
             map["Android не разрешил обновить маршруты VPN."] = "Android n'autorisait pas la mise à jour des routes VPN.";
             map["Не удалось применить маршруты VPN."] = "Échec de l'application des routes VPN.";
-            map["Подключение завершено сервером. Войдите снова."] = "La connexion a été établie par le serveur. Connectez-vous à nouveau.";
+            map["Подключение завершено сервером. Войдите снова."] = "La connexion a été terminée par le serveur. Connectez-vous à nouveau.";
             map["Подключение уже завершено."] = "La connexion est déjà terminée.";
             map["Сервер вернул профиль другого подключения."] = "Le serveur a renvoyé le profil d'une autre connexion.";
             map["Проверьте код подтверждения."] = "Vérifiez le code de confirmation.";
