@@ -847,8 +847,8 @@ namespace TorneLix.WindowsClient {
             d["Не удалось подготовить обновление маршрутов."]="Routenaktualisierung konnte nicht vorbereitet werden.";
             d["Android не разрешил обновить маршруты VPN."]="Android erlaubte keine Aktualisierung der VPN-Routen.";
             d["Не удалось применить маршруты VPN."]="VPN-Routen konnten nicht angewendet werden.";
-            d["Подключение завершено сервером. Войдите снова."]="Die Verbindung wurde vom Server hergestellt. Melden Sie sich erneut an.";
-            d["Подключение уже завершено."]="Die Verbindung ist bereits hergestellt.";
+            d["Подключение завершено сервером. Войдите снова."]="Die Verbindung wurde vom Server beendet. Melden Sie sich erneut an.";
+            d["Подключение уже завершено."]="Die Verbindung ist bereits beendet.";
             d["Сервер вернул профиль другого подключения."]="Der Server hat das Profil einer anderen Verbindung zurückgegeben.";
             d["Проверьте код подтверждения."]="Überprüfen Sie den Bestätigungscode.";
             d["Некорректный ответ входа."]="Ungültige Anmeldeantwort.";
