@@ -599,7 +599,7 @@ namespace TorneLix.WindowsClient {
             bool anySavedAccounts = true;
             // Defaults to true so that an unreadable vault still shows the button.
             // ChooseSavedAccount then offers to reset it.
-            try { anySavedAccounts = new SavedAccounts(store.Root).Read().Count > 0; }
+            try { anySavedAccounts = store != null && new SavedAccounts(store.Root).Read().Count > 0; }
             catch (Exception exception) {
                 if (!(exception is IOException) && !(exception is System.Security.Cryptography.CryptographicException)
                         && !(exception is UnauthorizedAccessException)) throw;
@@ -1131,7 +1131,8 @@ namespace TorneLix.WindowsClient {
                 // the app reports connected.
                 UpdateDeadline(support);
                 if (!engine.Running || !LeaseValid() || (support != null && support.Enforced && RemainingSeconds() == 0)) {
-                    StopAndRelease();
+                    if (leaseSession != Guid.Empty) TraceStage("disconnect");
+                    engine.Stop(); QueueRelease();
                     online = false; ShowError(support != null && support.Enforced && RemainingSeconds() == 0
                         ? (Exception)new TermEndedException() : new IOException(
                             I18n.Text("Подключение прервалось. Повторите попытку.",
@@ -1156,7 +1157,8 @@ namespace TorneLix.WindowsClient {
                         "stage=" + attemptStage + "\n" + ConnectionTrace.ExceptionFacts(error));
                     ConnectionTrace.Flush(store, api, session.Username);
                 }
-                StopAndRelease(); online = false;
+                if (leaseSession != Guid.Empty) TraceStage("disconnect");
+                engine.Stop(); QueueRelease(); online = false;
                 // A transient failure during autostart schedules another try 15 s later, with no
                 // message box. Any other failure ends autostart and is shown.
                 if (automatic && autoLaunchPending && MayRetryAutoStart(error)) {

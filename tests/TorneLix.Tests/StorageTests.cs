@@ -27,6 +27,23 @@ namespace TorneLix.Tests {
         }
 
         [Fact]
+        public void UnusableDataFolderStillOpensSignIn() {
+            string root = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), BuildFlavor.DataDirectory);
+            bool existed = Directory.Exists(root);
+            if (existed) Directory.Move(root, root + ".aside");
+            File.WriteAllText(root, "not a folder");
+            try {
+                using (var form = new MainForm()) {
+                    typeof(MainForm).GetMethod("Initialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                    Assert.Null(typeof(MainForm).GetField("store", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form));
+                }
+            } finally {
+                File.Delete(root);
+                if (existed) Directory.Move(root + ".aside", root);
+            }
+        }
+
+        [Fact]
         public void SavedAccountsKeepTwentyPasswordsAndSurviveReset() {
             string root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
             var vault = new SavedAccounts(root);
