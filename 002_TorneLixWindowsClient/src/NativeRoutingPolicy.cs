@@ -67,7 +67,8 @@ internal sealed class NativeRoutingPolicy {
     internal bool IsDirect(string host, string ipv4) {
         // With no host, only the snapshot's IPv4 ranges can decide.
         if (string.IsNullOrEmpty(host)) return smart != null && smart.IsDirect(null, ipv4);
-        host = Host(host);
+        // Hosts that are not valid names (such as IP literals) match no domain rule.
+        try { host = Host(host); } catch (ApiFailure) { return smart != null && smart.IsDirect(null, ipv4); }
         foreach (DomainRule rule in domains) {
             // A "domain" rule also covers subdomains. The leading dot stops "xexample.com" from
             // matching "example.com".
