@@ -300,11 +300,11 @@ namespace TorneLix.WindowsClient {
         /// wiped and sign-in is shown. Any other failure keeps the saved session and offers Retry.
         /// </summary>
         void SavedSessionFailed(Exception error) {
-            ApiFailure api = error as ApiFailure;
-            if (api != null && (api.Status == 401 || api.Status == 403 ||
-                    api.Code == "session_mismatch")) {
+            ApiFailure failure = error as ApiFailure;
+            if (failure != null && (failure.Status == 401 || failure.Status == 403 ||
+                    failure.Code == "session_mismatch")) {
                 autoLaunchPending = false;
-                this.api.Clear(); store.ClearSession(); session = null;
+                api.Clear(); store.ClearSession(); session = null;
                 ShowLogin(I18n.Error(error));
                 return;
             }
@@ -327,7 +327,7 @@ namespace TorneLix.WindowsClient {
             ActionButton(I18n.Text("Повторить", "Retry"), true,
                 delegate { Initialize(); }, 44);
             ActionButton(I18n.Text("Другой аккаунт", "Another account"), false,
-                delegate { this.api.Clear(); session = null;
+                delegate { api.Clear(); session = null;
                     store.ClearSession(); ShowLogin(null); }, 42);
         }
 
@@ -366,11 +366,11 @@ namespace TorneLix.WindowsClient {
         /// tighter than ||, the codes are checked only when Status is 0.
         /// </summary>
         internal static bool MayRetryAutoStart(Exception error) {
-            ApiFailure api = error as ApiFailure;
-            if (api != null) {
-                return api.Status == 0 && (api.Code == "network_error" ||
-                    api.Code == "request_timeout") || api.Status == 429 ||
-                    api.Status >= 500 && api.Status <= 504;
+            ApiFailure failure = error as ApiFailure;
+            if (failure != null) {
+                return failure.Status == 0 && (failure.Code == "network_error" ||
+                    failure.Code == "request_timeout") || failure.Status == 429 ||
+                    failure.Status >= 500 && failure.Status <= 504;
             }
             // Non-API failures are retried only for timeouts, connect failures, DNS failures and
             // dropped connections.
