@@ -1134,7 +1134,7 @@ namespace TorneLix.WindowsClient {
                     if (leaseSession != Guid.Empty) TraceStage("disconnect");
                     engine.Stop(); QueueRelease();
                     online = false; ShowError(support != null && support.Enforced && RemainingSeconds() == 0
-                        ? (Exception)new TermEndedException() : new IOException(
+                        ? new TermEndedException() : new IOException(
                             I18n.Text("Подключение прервалось. Повторите попытку.",
                                 "Connection interrupted. Try again.")));
                 } else {
@@ -1985,7 +1985,7 @@ namespace TorneLix.WindowsClient {
                 if (!list.IsDisposed && list.SelectedIndex >= 0) {
                     // Puts the same item back at its index so the list redraws its changed read
                     // state.
-                    int index = list.SelectedIndex; list.Items[index] = item;
+                    list.Items[list.SelectedIndex] = item;
                 }
             };
             show.Click += delegate { showDetail(); };
