@@ -166,8 +166,8 @@ namespace TorneLix.WindowsClient {
                     using (var service = new ServiceController("TorneLixNativeBeta")) state.Service(service.Status);
                     if (state.Terminal) throw state.Failure();
                     if (state.Running) {
-                        string not; bool gatewayDns = ProbeDns(null, profile.DnsAddress, out not);
-                        state.Probe(gatewayDns, HasHandshake(), not);
+                        string dnsReason; bool gatewayDns = ProbeDns(null, profile.DnsAddress, out dnsReason);
+                        state.Probe(gatewayDns, HasHandshake(), dnsReason);
                         using (var service = new ServiceController("TorneLixNativeBeta")) state.Service(service.Status);
                         if (state.Terminal) throw state.Failure();
                         if (state.Ready) { lock (gate) { if (ticket != generation || !ownsService || !mayConnect()) throw new OperationCanceledException(); } return; }

@@ -52,9 +52,9 @@ namespace TorneLix.WindowsClient {
                 // H1 to H4 arrive as decimal strings and may use the full unsigned 32-bit range;
                 // NumberStyles.None rejects signs, spaces and separators.
                 if (name[0] == 'H') {
-                    string text3 = JsonData.Str(raw, 10);
+                    string digits = JsonData.Str(raw, 10);
                     uint number;
-                    if (!uint.TryParse(text3, NumberStyles.None, CultureInfo.InvariantCulture, out number)) throw JsonData.Invalid();
+                    if (!uint.TryParse(digits, NumberStyles.None, CultureInfo.InvariantCulture, out number)) throw JsonData.Invalid();
                     value = number;
                 } else value = JsonData.Number(raw, 0, 65535);
                 text.Append(name).Append(" = ").Append(value.ToString(CultureInfo.InvariantCulture)).Append('\n');

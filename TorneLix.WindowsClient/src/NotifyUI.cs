@@ -36,7 +36,7 @@ internal class RoundedButton : Button {
         // collapse.
         if (Width < 20 || Height < 20) return;
         bool light = BackColor == Theme.Platinum;
-        Color physical = !Enabled ? Theme.Border : pressed ?
+        Color face = !Enabled ? Theme.Border : pressed ?
             ControlPaint.Dark(BackColor, 0.10f) : hover ? ControlPaint.Light(BackColor, 0.06f) : BackColor;
         // Leaves room at the bottom for the shadow, which is drawn 2 pixels lower.
         Rectangle bounds = new Rectangle(1, 1, Width - 3, Height - 5);
@@ -46,13 +46,13 @@ internal class RoundedButton : Button {
             e.Graphics.TranslateTransform(0, 2);
             e.Graphics.DrawPath(shadow, path);
             e.Graphics.ResetTransform();
-            Color top = !Enabled ? physical : (light
+            Color top = !Enabled ? face : (light
                 ? (pressed ? Color.FromArgb(185, 188, 193) : Color.FromArgb(225, 229, 234))
-                : ControlPaint.Light(physical, 0.035f));
-            Color bottom = !Enabled ? physical : (light ? Color.FromArgb(162, 168, 177) : Color.FromArgb(18, 20, 24));
+                : ControlPaint.Light(face, 0.035f));
+            Color bottom = !Enabled ? face : (light ? Color.FromArgb(162, 168, 177) : Color.FromArgb(18, 20, 24));
             using (LinearGradientBrush fill = new LinearGradientBrush(bounds, top, bottom, 90f)) {
                 fill.InterpolationColors = new ColorBlend {
-                    Colors = new[] { top, physical, bottom }, Positions = new[] { 0f, .48f, 1f } };
+                    Colors = new[] { top, face, bottom }, Positions = new[] { 0f, .48f, 1f } };
                 e.Graphics.FillPath(fill, path);
             }
             using (Pen outline = new Pen(light ? Color.FromArgb(235, 237, 240) : Theme.Border))
@@ -76,7 +76,7 @@ internal class RoundedButton : Button {
             TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak | TextFormatFlags.NoPadding);
         // The focus rectangle appears only when Windows is showing keyboard cues.
         if (Focused && ShowFocusCues) ControlPaint.DrawFocusRectangle(e.Graphics,
-            new Rectangle(7, 5, Width - 14, Height - 10), ForeColor, physical);
+            new Rectangle(7, 5, Width - 14, Height - 10), ForeColor, face);
     }
 }
 
