@@ -228,11 +228,11 @@ namespace TorneLix.WindowsClient {
             }
         }
         public void RefreshLatency() {
-            long ticket; string address;
-            lock (gate) { if (!ownsService) return; ticket = generation; address = "10.90.0.1"; } int? value = null;
+            long ticket;
+            lock (gate) { if (!ownsService) return; ticket = generation; } int? value = null;
             try {
                 var samples = new List<int>();
-                using (var ping = new System.Net.NetworkInformation.Ping()) for (int i = 0; i < 3; i++) { var reply = ping.Send(System.Net.IPAddress.Parse(address), 1000); if (reply.Status == System.Net.NetworkInformation.IPStatus.Success) samples.Add((int)reply.RoundtripTime); }
+                using (var ping = new System.Net.NetworkInformation.Ping()) for (int i = 0; i < 3; i++) { var reply = ping.Send(System.Net.IPAddress.Parse("10.90.0.1"), 1000); if (reply.Status == System.Net.NetworkInformation.IPStatus.Success) samples.Add((int)reply.RoundtripTime); }
                 if (samples.Count > 0) { samples.Sort(); value = samples[samples.Count / 2]; }
             } catch (System.Net.NetworkInformation.PingException) {}
             lock (gate) if (ticket == generation) { latency = value; latencyAt = Stopwatch.GetTimestamp(); }

@@ -380,14 +380,13 @@ namespace TorneLix.WindowsClient
 
         private static AccessInfo ParseAccess(Dictionary<string, object> value, long expected)
         {
-            var result = new AccessInfo
+            return new AccessInfo
             {
                 Id = JsonData.Id(JsonData.Get(value, "id")), Code = JsonData.Text(value, "code", 32), Label = JsonData.Text(value, "label", 120),
                 State = JsonData.Text(value, "state", 32), Ip = ConfigBuilder.Ipv4(JsonData.Text(value, "ip", 32)),
                 CustomerId = JsonData.Number(JsonData.Get(value, "customer_id"), 1, Int64.MaxValue), CustomerName = JsonData.Text(value, "customer_name", 120),
                 ConfigReady = JsonData.Bool(JsonData.Get(value, "config_ready")), Policy = ParsePolicy(JsonData.Map(JsonData.Get(value, "policy"))), SessionGeneration = expected
             };
-            return result;
         }
 
         internal static PolicyInfo ParsePolicy(Dictionary<string, object> value)
@@ -619,13 +618,13 @@ namespace TorneLix.WindowsClient
         internal void SubmitTrace(Dictionary<string, object> body, string endpoint, string owner, long expected)
         {
             if (endpoint != "/api/device/trace/" && endpoint != "/api/device/diagnostics/") throw JsonData.Invalid();
-            SessionInfo session = Session(expected); if (session.Username != owner) throw new ApiFailure("session_mismatch", "Аккаунт изменился.");
+            if (Session(expected).Username != owner) throw new ApiFailure("session_mismatch", "Аккаунт изменился.");
             Json(endpoint, body, true, expected);
         }
 
         internal void SubmitConnectionEvent(Dictionary<string, object> body, string owner, long expected)
         {
-            SessionInfo session = Session(expected); if (session.Username != owner) throw new ApiFailure("session_mismatch", "Аккаунт изменился.");
+            if (Session(expected).Username != owner) throw new ApiFailure("session_mismatch", "Аккаунт изменился.");
             Json("/api/device/connection-attempt/", body, true, expected);
         }
 

@@ -201,8 +201,7 @@ namespace TorneLix.WindowsClient
                 // and on read errors the default is AUTO.
                 if (System.IO.File.Exists(PathName) && new System.IO.FileInfo(PathName).Length <= 16)
                 {
-                    string value = System.IO.File.ReadAllText(PathName).Trim();
-                    return Normalize(value);
+                    return Normalize(System.IO.File.ReadAllText(PathName).Trim());
                 }
             }
             catch (System.IO.IOException) { }

@@ -34,7 +34,7 @@ namespace TorneLix.WindowsClient {
                 if (values.ContainsKey(name)) return result;
                 // The handshake time is reduced to 1 or 0, only telling whether any handshake
                 // happened.
-                values[name] = key == "last_handshake_time_sec" ? (object)(number > 0 ? 1L : 0L) : number;
+                values[name] = key == "last_handshake_time_sec" ? (number > 0 ? 1L : 0L) : number;
             }
             // Counters are returned only for a successful reply describing exactly one peer.
             return ok && peerSections == 1 ? values : new Dictionary<string, object>();

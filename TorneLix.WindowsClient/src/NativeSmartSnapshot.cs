@@ -54,7 +54,7 @@ internal sealed class NativeSmartSnapshot {
                 bits < 1 || bits > 32 || parts[1] != bits.ToString(CultureInfo.InvariantCulture)) throw JsonData.Invalid();
             uint network = Ipv4(parts[0]), mask = uint.MaxValue << (32 - bits);
             if ((network & mask) != network) throw JsonData.Invalid();
-            Range item = new Range { Start = network, End = network | ~mask }; parsed.Add(item);
+            parsed.Add(new Range { Start = network, End = network | ~mask });
         }
         parsed.Sort(delegate(Range a, Range b) { return a.Start.CompareTo(b.Start); });
         // Overlapping or touching-by-overlap ranges are rejected, which keeps the sorted array
