@@ -462,9 +462,8 @@ namespace TorneLix.WindowsClient
         public List<PolicyUpdate> SavePolicies(IList<AccessInfo> accesses, PolicyInfo draft)
         {
             long expected = SessionGeneration;
-            // Seven is the length of RuleKeys. Together with the key check below, the draft must
-            // hold exactly those rules.
-            if (accesses == null || accesses.Count < 1 || accesses.Count > 200 || draft == null || draft.Rules == null || draft.Rules.Count != 7 || draft.DomainRules == null || draft.DomainRules.Count > 200 || (draft.RoutingMode != "custom" && draft.RoutingMode != "smart_ru_direct")) throw JsonData.Invalid();
+            // Together with the key check below, the draft must hold exactly the RuleKeys rules.
+            if (accesses == null || accesses.Count < 1 || accesses.Count > 200 || draft == null || draft.Rules == null || draft.Rules.Count != RuleKeys.Length || draft.DomainRules == null || draft.DomainRules.Count > 200 || (draft.RoutingMode != "custom" && draft.RoutingMode != "smart_ru_direct")) throw JsonData.Invalid();
             foreach (string key in RuleKeys) if (!draft.Rules.ContainsKey(key)) throw JsonData.Invalid();
             var targetIds = new List<string>(); var revisions = new Dictionary<string, object>();
             // Every access must be from the current generation and listed only once. Its current
